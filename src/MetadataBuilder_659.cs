@@ -1,0 +1,40 @@
+using System.Runtime.CompilerServices;
+using Uno.Extensions;
+using Uno.UI.DataBinding;
+using Windows.UI.Xaml;
+using Uno;
+
+#pragma warning disable 1591 // Ignore missing XML documentation
+namespace IELTSWord.Droid
+{
+	internal static class MetadataBuilder_659
+	{
+		internal static IBindableType Build() => Build(null);
+		internal static IBindableType Build(BindableType parent)
+		{
+			// Reuse the parent's entry or create one for EasingPointKeyFrame with 7 as its first
+			// argument.
+			var bt = parent ?? new BindableType(7, typeof(global::Windows.UI.Xaml.Media.Animation.EasingPointKeyFrame));
+			// Each key frame kind pulls base metadata from a different builder.
+			MetadataBuilder_647.Build(bt);
+			if(parent == null)
+			{
+				bt.AddActivator(CreateInstance);
+			}
+			// Declared as EasingFunctionBase, which accepts any easing subclass.
+			bt.AddProperty("EasingFunction", typeof(global::Windows.UI.Xaml.Media.Animation.EasingFunctionBase), GetEasingFunction, SetEasingFunction);
+
+			return bt;
+		}
+
+		private static object CreateInstance() =>
+			new global::Windows.UI.Xaml.Media.Animation.EasingPointKeyFrame();
+
+
+		private static object GetEasingFunction(object instance, DependencyPropertyValuePrecedences? precedence)
+			=> instance.GetValue(global::Windows.UI.Xaml.Media.Animation.EasingPointKeyFrame.EasingFunctionProperty, precedence);
+		private static void SetEasingFunction(object instance, object value, DependencyPropertyValuePrecedences? precedence)
+			=> instance.SetValue(global::Windows.UI.Xaml.Media.Animation.EasingPointKeyFrame.EasingFunctionProperty, value, precedence);
+	}
+}
+#pragma warning restore 1591
