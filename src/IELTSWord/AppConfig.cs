@@ -72,7 +72,7 @@ namespace IELTSWord
                 // Parts are concatenated without separators and only outer whitespace is trimmed,
                 // so the prefix and suffix must carry their own spacing.
                 var message = (this.sourcePrefix + this.sourceTerm + this.sourceSuffix).Trim();
-                MainPage.Instance.logger.Event("SpeechTarget", message);
+                MainPage.Instance.logger.Event("SpeechSource", message);
                 MainPage.Instance.SpeechNow(message, "en");
             });
 
@@ -81,8 +81,6 @@ namespace IELTSWord
             {
                 AppGlobalSettings.TryVibration();
                 var message = (this.targetPrefix + this.targetTerm + this.targetSuffix).Trim();
-                // This logs under the same event name as the source command, so the two cannot be
-                // told apart in the log.
                 MainPage.Instance.logger.Event("SpeechTarget", message);
                 MainPage.Instance.SpeechNow(message, "zh");
             });

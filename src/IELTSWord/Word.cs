@@ -1,0 +1,6 @@
+namespace IELTSWord
+{
+    public class Word
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace IELTSWord.Droid
+{
+	public class MainActivity : Windows.UI.Xaml.ApplicationActivity
+	{
+	}
+}
