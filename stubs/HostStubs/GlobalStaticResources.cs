@@ -1,19 +1,17 @@
 // Stand-ins for the static resources of the nine UI libraries that the app's resource chain
 // joins: each library's GlobalStaticResources, over a small table of the resources it defines
-// (none for a library without XAML resources).
+// (nothing is found in a library that defines none).
 using System.Collections.Generic;
 
 namespace ColorCode
 {
     public static class GlobalStaticResources
     {
-        private static readonly Dictionary<string, object> _table = new Dictionary<string, object>();
-
         public static void Initialize()
         {
         }
 
-        public static object FindResource(string name) => _table.TryGetValue(name, out var resource) ? resource : null;
+        public static object FindResource(string name) => null;
     }
 }
 
@@ -21,13 +19,11 @@ namespace Microsoft.Toolkit.Uwp
 {
     public static class GlobalStaticResources
     {
-        private static readonly Dictionary<string, object> _table = new Dictionary<string, object>();
-
         public static void Initialize()
         {
         }
 
-        public static object FindResource(string name) => _table.TryGetValue(name, out var resource) ? resource : null;
+        public static object FindResource(string name) => null;
     }
 }
 
@@ -35,13 +31,11 @@ namespace Microsoft.Toolkit.Uwp.UI.Animations
 {
     public static class GlobalStaticResources
     {
-        private static readonly Dictionary<string, object> _table = new Dictionary<string, object>();
-
         public static void Initialize()
         {
         }
 
-        public static object FindResource(string name) => _table.TryGetValue(name, out var resource) ? resource : null;
+        public static object FindResource(string name) => null;
     }
 }
 
@@ -65,13 +59,11 @@ namespace Microsoft.Toolkit.Uwp.UI
 {
     public static class GlobalStaticResources
     {
-        private static readonly Dictionary<string, object> _table = new Dictionary<string, object>();
-
         public static void Initialize()
         {
         }
 
-        public static object FindResource(string name) => _table.TryGetValue(name, out var resource) ? resource : null;
+        public static object FindResource(string name) => null;
     }
 }
 
@@ -79,13 +71,11 @@ namespace Microsoft.Xaml.Interactions
 {
     public static class GlobalStaticResources
     {
-        private static readonly Dictionary<string, object> _table = new Dictionary<string, object>();
-
         public static void Initialize()
         {
         }
 
-        public static object FindResource(string name) => _table.TryGetValue(name, out var resource) ? resource : null;
+        public static object FindResource(string name) => null;
     }
 }
 
@@ -93,13 +83,11 @@ namespace Microsoft.Xaml.Interactivity
 {
     public static class GlobalStaticResources
     {
-        private static readonly Dictionary<string, object> _table = new Dictionary<string, object>();
-
         public static void Initialize()
         {
         }
 
-        public static object FindResource(string name) => _table.TryGetValue(name, out var resource) ? resource : null;
+        public static object FindResource(string name) => null;
     }
 }
 
@@ -125,12 +113,10 @@ namespace Uno.UI.Toolkit
 {
     public static class GlobalStaticResources
     {
-        private static readonly Dictionary<string, object> _table = new Dictionary<string, object>();
-
         public static void Initialize()
         {
         }
 
-        public static object FindResource(string name) => _table.TryGetValue(name, out var resource) ? resource : null;
+        public static object FindResource(string name) => null;
     }
 }

@@ -358,7 +358,7 @@ namespace Uno.UI.Controls
     {
         public static DependencyProperty DataContextProperty { get; } = DependencyProperty.Register("DataContext", typeof(object), typeof(BindableView));
         public static DependencyProperty TemplatedParentProperty { get; } = DependencyProperty.Register("TemplatedParent", typeof(global::Windows.UI.Xaml.DependencyObject), typeof(BindableView));
-        public int ChildCount { get; }
+        public new int ChildCount { get; }
         public int LayoutId { get; }
         public bool IsStoreInitialized { get; }
     }
