@@ -300,7 +300,7 @@ namespace Windows.UI.Xaml.Media.Animation
         public global::Windows.Foundation.Point ControlPoint1 { get; set; }
         public global::Windows.Foundation.Point ControlPoint2 { get; set; }
         public global::Windows.UI.Core.CoreDispatcher Dispatcher { get; }
-        public global::System.Boolean IsStoreInitialized { get; }
+        public bool IsStoreInitialized { get; }
     }
 
     public partial class NavigationThemeTransition
