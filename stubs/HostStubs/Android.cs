@@ -16,9 +16,7 @@ namespace Android.Runtime
 {
     public enum JniHandleOwnership
     {
-        DoNotTransfer,
-        TransferLocalRef,
-        TransferGlobalRef
+        DoNotTransfer
     }
 
     public static class ResourceIdManager

@@ -12,36 +12,19 @@ namespace Windows.UI.Xaml
 
     public enum DependencyPropertyValuePrecedences
     {
-        Animations,
-        Local,
-        TemplatedParent,
-        ExplicitStyle,
-        ImplicitStyle,
-        Inheritance,
-        DefaultStyle,
-        DefaultValue
     }
 
     public sealed class DependencyProperty
     {
-        private DependencyProperty(string name, Type propertyType, Type ownerType)
+        private DependencyProperty(Type propertyType)
         {
-            Name = name;
-            Type = propertyType;
-            OwnerType = ownerType;
             DefaultValue = propertyType.IsValueType ? Activator.CreateInstance(propertyType) : null;
         }
-
-        public string Name { get; }
-
-        public Type Type { get; }
-
-        public Type OwnerType { get; }
 
         public object DefaultValue { get; }
 
         public static DependencyProperty Register(string name, Type propertyType, Type ownerType)
-            => new DependencyProperty(name, propertyType, ownerType);
+            => new DependencyProperty(propertyType);
     }
 
     public static class DependencyObjectExtensions

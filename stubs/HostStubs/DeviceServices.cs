@@ -44,15 +44,12 @@ namespace Windows.Media.SpeechSynthesis
 {
     public sealed class VoiceInformation
     {
-        internal VoiceInformation(string language, string displayName)
+        internal VoiceInformation(string language)
         {
             Language = language;
-            DisplayName = displayName;
         }
 
         public string Language { get; }
-
-        public string DisplayName { get; }
     }
 
     public sealed class SpeechSynthesisStream : MemoryStream
@@ -63,8 +60,8 @@ namespace Windows.Media.SpeechSynthesis
     {
         public static IReadOnlyList<VoiceInformation> AllVoices { get; } = new[]
         {
-            new VoiceInformation("en-US", "English (United States)"),
-            new VoiceInformation("zh-CN", "Chinese (China)")
+            new VoiceInformation("en-US"),
+            new VoiceInformation("zh-CN")
         };
 
         public static VoiceInformation DefaultVoice => AllVoices[0];
