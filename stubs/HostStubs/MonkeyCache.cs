@@ -12,14 +12,14 @@ namespace MonkeyCache.LiteDB
     {
         private static readonly Lazy<Barrel> _current = new Lazy<Barrel>(() => new Barrel());
 
-        private readonly ILiteCollection<Banana> _bananas;
+        private readonly ILiteCollection<Entry> _entries;
 
         private Barrel()
         {
             var folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "MonkeyCache");
             Directory.CreateDirectory(folder);
             var database = new LiteDatabase(Path.Combine(folder, "Barrel.db"));
-            _bananas = database.GetCollection<Banana>("Bananas");
+            _entries = database.GetCollection<Entry>("Entries");
         }
 
         public static Barrel Current => _current.Value;
@@ -28,16 +28,16 @@ namespace MonkeyCache.LiteDB
 
         public T Get<T>(string key)
         {
-            var banana = Find(key);
-            return banana == null ? default(T) : JsonConvert.DeserializeObject<T>(banana.Contents);
+            var entry = Find(key);
+            return entry == null ? default(T) : JsonConvert.DeserializeObject<T>(entry.Data);
         }
 
         public void Add<T>(string key, T data, TimeSpan expireIn)
         {
-            _bananas.Upsert(new Banana
+            _entries.Upsert(new Entry
             {
                 Id = key,
-                Contents = JsonConvert.SerializeObject(data),
+                Data = JsonConvert.SerializeObject(data),
                 ExpirationTicks = expireIn == TimeSpan.MaxValue ? DateTime.MaxValue.Ticks : (DateTime.UtcNow + expireIn).Ticks
             });
         }
@@ -46,24 +46,24 @@ namespace MonkeyCache.LiteDB
         {
             foreach (var k in key)
             {
-                _bananas.Delete(k);
+                _entries.Delete(k);
             }
         }
 
         /// <summary>
         /// The entry under the key, by id look-up; null when there is none or it has expired.
         /// </summary>
-        private Banana Find(string key)
+        private Entry Find(string key)
         {
-            var banana = _bananas.FindById(key);
-            return banana != null && banana.ExpirationTicks > DateTime.UtcNow.Ticks ? banana : null;
+            var entry = _entries.FindById(key);
+            return entry != null && entry.ExpirationTicks > DateTime.UtcNow.Ticks ? entry : null;
         }
 
-        public class Banana
+        public class Entry
         {
             public string Id { get; set; }
 
-            public string Contents { get; set; }
+            public string Data { get; set; }
 
             public long ExpirationTicks { get; set; }
         }
