@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using Windows.Media.Core;
+using Windows.Media.Playback;
 using Windows.Media.SpeechSynthesis;
 using Windows.UI.Xaml.Controls;
 
@@ -10,6 +12,8 @@ namespace IELTSWord
         public static MainPage Instance { get; private set; }
 
         public readonly Logger logger = new Logger();
+
+        private readonly MediaPlayer player = new MediaPlayer();
 
         public MainPage()
         {
@@ -53,7 +57,9 @@ namespace IELTSWord
                 ?? SpeechSynthesizer.DefaultVoice;
             using (var synthesizer = new SpeechSynthesizer { Voice = voice })
             {
-                await synthesizer.SynthesizeTextToStreamAsync(text);
+                var stream = await synthesizer.SynthesizeTextToStreamAsync(text);
+                player.Source = MediaSource.CreateFromStream(stream, stream.ContentType);
+                player.Play();
             }
         }
     }

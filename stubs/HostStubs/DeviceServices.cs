@@ -1,9 +1,11 @@
 // Stand-ins for the device services that an Uno app reaches through the Windows.* APIs: the settings
-// store, the vibration motor and the speech engine. Plain: settings are kept in memory, and the
-// vibration and the speech are reported on the console, as the device would do them.
+// store, the vibration motor, the speech engine and the media player. Plain: settings are kept in
+// memory; the vibration is reported on the console, and so is the speech, by the player when it
+// plays the stream that the synthesiser wrote its voice's language and text into in place of audio.
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Text;
 using System.Threading.Tasks;
 
 namespace Windows.Storage
@@ -54,6 +56,7 @@ namespace Windows.Media.SpeechSynthesis
 
     public sealed class SpeechSynthesisStream : MemoryStream
     {
+        public string ContentType { get; } = "text/plain";
     }
 
     public sealed class SpeechSynthesizer : IDisposable
@@ -70,12 +73,51 @@ namespace Windows.Media.SpeechSynthesis
 
         public Task<SpeechSynthesisStream> SynthesizeTextToStreamAsync(string text)
         {
-            Console.WriteLine($"Speech ({Voice.Language}): {text}");
-            return Task.FromResult(new SpeechSynthesisStream());
+            var stream = new SpeechSynthesisStream();
+            using (var writer = new BinaryWriter(stream, Encoding.UTF8, leaveOpen: true))
+            {
+                writer.Write(Voice.Language);
+                writer.Write(text);
+            }
+            return Task.FromResult(stream);
         }
 
         public void Dispose()
         {
+        }
+    }
+}
+
+namespace Windows.Media.Core
+{
+    public sealed class MediaSource
+    {
+        private MediaSource(Stream stream)
+        {
+            Stream = stream;
+        }
+
+        internal Stream Stream { get; }
+
+        public static MediaSource CreateFromStream(Stream stream, string contentType) => new MediaSource(stream);
+    }
+}
+
+namespace Windows.Media.Playback
+{
+    public sealed class MediaPlayer
+    {
+        public Windows.Media.Core.MediaSource Source { get; set; }
+
+        public void Play()
+        {
+            var stream = Source.Stream;
+            stream.Position = 0;
+            using (var reader = new BinaryReader(stream, Encoding.UTF8, leaveOpen: true))
+            {
+                var language = reader.ReadString();
+                Console.WriteLine($"Speech ({language}): {reader.ReadString()}");
+            }
         }
     }
 }
