@@ -51,11 +51,11 @@ namespace IELTSWord.Droid
 		static void SetOrientation(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) { var that = (global::Windows.UI.Xaml.Controls.WrapPanel)instance; if(value != null) that.Orientation = (global::Windows.UI.Xaml.Controls.Orientation)value; }
 		static object GetItemWidth(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) { var that = (global::Windows.UI.Xaml.Controls.WrapPanel)instance; return that.ItemWidth; }
 		/// <summary>
-		/// Null is skipped here too, so a binding can never reset ItemWidth to null; only a boxed
-		/// float reaches the setter.
+		/// Null is assigned here, unlike Orientation, so a binding can reset ItemWidth to automatic
+		/// sizing.
 		/// </summary>
-		static void SetItemWidth(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) { var that = (global::Windows.UI.Xaml.Controls.WrapPanel)instance; if(value != null) that.ItemWidth = (float?)value; }
+		static void SetItemWidth(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) { var that = (global::Windows.UI.Xaml.Controls.WrapPanel)instance; that.ItemWidth = (float?)value; }
 		static object GetItemHeight(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) { var that = (global::Windows.UI.Xaml.Controls.WrapPanel)instance; return that.ItemHeight; }
-		static void SetItemHeight(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) { var that = (global::Windows.UI.Xaml.Controls.WrapPanel)instance; if(value != null) that.ItemHeight = (float?)value; }
+		static void SetItemHeight(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) { var that = (global::Windows.UI.Xaml.Controls.WrapPanel)instance; that.ItemHeight = (float?)value; }
 	}
 }

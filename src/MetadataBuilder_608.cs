@@ -1,8 +1,8 @@
 namespace IELTSWord.Droid
 {
     /// <summary>
-    /// Registers PlaneProjection for the binding engine: an activator plus a getter and setter for
-    /// each of its thirteen dependency properties.
+    /// Registers PlaneProjection for the binding engine: an activator plus a getter for each of its
+    /// thirteen dependency properties, and a setter for each but the read-only ProjectionMatrix.
     /// </summary>
     internal static class MetadataBuilder_608
     {
@@ -42,9 +42,9 @@ namespace IELTSWord.Droid
             builder.AddProperty("LocalOffsetX", typeof(double), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetLocalOffsetX), new global::Uno.UI.DataBinding.PropertySetterHandler(SetLocalOffsetX));
             builder.AddProperty("LocalOffsetY", typeof(double), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetLocalOffsetY), new global::Uno.UI.DataBinding.PropertySetterHandler(SetLocalOffsetY));
             builder.AddProperty("LocalOffsetZ", typeof(double), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetLocalOffsetZ), new global::Uno.UI.DataBinding.PropertySetterHandler(SetLocalOffsetZ));
-            // ProjectionMatrix is registered with a setter like the other properties, so the
-            // binding engine can write it through SetValue.
-            builder.AddProperty("ProjectionMatrix", typeof(global::Windows.UI.Xaml.Media.Media3D.Matrix3D), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetProjectionMatrix), new global::Uno.UI.DataBinding.PropertySetterHandler(SetProjectionMatrix));
+            // ProjectionMatrix is computed and read-only, so it is registered without a setter and
+            // the binding engine cannot write it.
+            builder.AddProperty("ProjectionMatrix", typeof(global::Windows.UI.Xaml.Media.Media3D.Matrix3D), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetProjectionMatrix), null);
             builder.AddProperty("RotationX", typeof(double), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetRotationX), new global::Uno.UI.DataBinding.PropertySetterHandler(SetRotationX));
             builder.AddProperty("RotationY", typeof(double), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetRotationY), new global::Uno.UI.DataBinding.PropertySetterHandler(SetRotationY));
             builder.AddProperty("RotationZ", typeof(double), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetRotationZ), new global::Uno.UI.DataBinding.PropertySetterHandler(SetRotationZ));
